@@ -1163,7 +1163,7 @@ namespace RemoteOOF {
             
             public static System.Data.SQLite.SQLiteParameter Settingid {
                 get {
-                    return new System.Data.SQLite.SQLiteParameter("@Settingid", System.Data.DbType.Int64);
+                    return new System.Data.SQLite.SQLiteParameter("@settingid", System.Data.DbType.Int64);
                 }
             }
             
