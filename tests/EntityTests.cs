@@ -137,6 +137,7 @@ namespace RemoteOOF.Tests
 			tornOff.Where.TearOff.DelegateID.Value = support;
 			Assert.False(tornOff.LoadAll());
 
+			tornOff.Where.DelegateID.Value = sales;
 			tornOff.Where.WhereClauseReset();
 			Assert.True(tornOff.LoadAll());
 			Assert.Equal(3, tornOff.RowCount);
