@@ -69,6 +69,7 @@ namespace RemoteOOF.Tests
 			Assert.Equal(1, one.RowCount);
 			Assert.True(one.AllUserRights);
 			one.Name = "Help desk";
+			one.DelegateID = sales; // an edited key: the save still changes the row as loaded
 			one.Save();
 			Assert.False(new Delegates { ConnectionString = _db }.LoadByPrimaryKey(support + sales));
 
@@ -82,7 +83,7 @@ namespace RemoteOOF.Tests
 		}
 
 		[Fact]
-		public void UsersLoadByDelegateAndAnEmptyNameIsStoredAsNull()
+		public void UsersLoadByDelegateAreChangedAndAnEmptyNameIsStoredAsNull()
 		{
 			long sales = AddDelegate("Sales"), support = AddDelegate("Support");
 			AddUsers(sales, "Ann", "Bob");
@@ -91,6 +92,7 @@ namespace RemoteOOF.Tests
 			Users users = new Users { ConnectionString = _db };
 			users.Where.DelegateID.Value = sales;
 			Assert.True(users.LoadAll());
+			long ann = users.UserID;
 			Assert.Equal(new[] { "Ann", "Bob" }, Names(users));
 
 			users.FlushData();
@@ -103,6 +105,15 @@ namespace RemoteOOF.Tests
 				connection.Open();
 				Assert.Equal(1L, command.ExecuteScalar());
 			}
+
+			// The key edited to Ann's: the save changes the loaded row, not Ann's.
+			users.UserID = ann;
+			users.s_Name = "Cy";
+			users.Save();
+			users.FlushData();
+			users.Where.DelegateID.Value = sales;
+			users.LoadAll();
+			Assert.Equal(new[] { "Ann", "Bob" }, Names(users));
 		}
 
 		[Fact]

@@ -29,6 +29,7 @@ namespace RemoteOOF.Tests
 			Assert.False(loaded.SendResponses);
 			loaded.ProxyPort = 3128;
 			loaded.SendResponses = true;
+			loaded.Settingid = id + 1; // an edited key: the save still changes the row as loaded
 			loaded.Save();
 
 			Settings changed = new Settings { ConnectionString = _db };

@@ -517,8 +517,8 @@ namespace RemoteOOF {
 						"\t\t\tWHERE\r\n" +
 						"\t\t\t\t[DelegateID]=@DelegateID";
 			SQLiteParameter p;
-			// Delete binds only the key, read from the row's Current version. The row is matched
-			// by DelegateID alone.
+			// Delete binds only the key; the data adapter reads it from the deleted row's Original
+			// version. The row is matched by DelegateID alone.
 			p = Parameters.DelegateID;
 			cmd.Parameters.Add(p);
 			p.SourceColumn = "DelegateID";
@@ -562,12 +562,13 @@ namespace RemoteOOF {
 		private IDbCommand CreateParameters(SQLiteCommand cmd){
 
 			// All four parameters are added, each mapped to the row column of the same name with
-			// its Current value. The SQL text matches them by name, such as @Name.
+			// its Current value, but the key, which the UPDATE matches with its Original value. The
+			// SQL text matches them by name, such as @Name.
 			SQLiteParameter p;
 			p = Parameters.DelegateID;
 			cmd.Parameters.Add(p);
 			p.SourceColumn = "DelegateID";
-			p.SourceVersion = DataRowVersion.Current;
+			p.SourceVersion = DataRowVersion.Original;
 			
 			p = Parameters.Name;
 			cmd.Parameters.Add(p);

@@ -1110,7 +1110,7 @@ namespace RemoteOOF {
             int p = 0;
             p = cmd.Parameters.Add(Parameters.Settingid);
             cmd.Parameters[p].SourceColumn = "settingid";
-            cmd.Parameters[p].SourceVersion = System.Data.DataRowVersion.Current;
+            cmd.Parameters[p].SourceVersion = System.Data.DataRowVersion.Original;
             p = cmd.Parameters.Add(Parameters.ExchangeServer);
             cmd.Parameters[p].SourceColumn = "ExchangeServer";
             cmd.Parameters[p].SourceVersion = System.Data.DataRowVersion.Current;

@@ -617,8 +617,8 @@ namespace RemoteOOF
 				"\t\t\tWHERE\r\n" +
 				"\t\t\t\t[UserID]=@UserID";
 
-			// All four parameters bind the Current row version, so the WHERE on @UserID matches
-			// the key as it is in memory now, not as it was loaded.
+			// The WHERE on @UserID binds the Original row version, so it matches the key as it
+			// was loaded, even when it was changed in memory since.
 			CreateParameters(cmd);
 
 			return (IDbCommand)cmd;
@@ -637,8 +637,8 @@ namespace RemoteOOF
 				"\t\t\tWHERE\r\n" +
 				"\t\t\t\t[UserID]=@UserID";
 
-			// Delete binds only @UserID, and it reads the Current row version rather than
-			// Original, so a key changed in memory before deletion targets the new key value.
+			// Delete binds only @UserID. The data adapter reads a deleted row's Original version
+			// whatever SourceVersion says, so the key as it was loaded picks the row.
 			int idx = cmd.Parameters.Add(_Users.Parameters.UserID);
 			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = @"UserID";
 			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
@@ -659,7 +659,7 @@ namespace RemoteOOF
 			
 			idx = cmd.Parameters.Add(_Users.Parameters.UserID);
 			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = @"UserID";
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Original;
 			
 			idx = cmd.Parameters.Add(_Users.Parameters.DelegateID);
 			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = @"DelegateID";
