@@ -24,20 +24,20 @@ namespace RemoteOOF {
         #region Columns Defaults Settings
         
         protected override void SetColumnDefaults(System.Data.DataTable dataTable) {
-            dataTable.Columns["ExchangeServer"].DefaultValue = ((object)("")); // From nullable
-            dataTable.Columns["AdminMailboxName"].DefaultValue = ((object)("")); // From nullable
-            dataTable.Columns["OofMailboxName"].DefaultValue = ((object)("")); // From nullable
-            dataTable.Columns["SendResponses"].DefaultValue = ((object)(false)); // From nullable
-            dataTable.Columns["AutoDelete"].DefaultValue = ((object)(false)); // From nullable
-            dataTable.Columns["RefreshSettings"].DefaultValue = ((object)(false)); // From nullable
+            dataTable.Columns["ExchangeServer"].DefaultValue = ""; // From nullable
+            dataTable.Columns["AdminMailboxName"].DefaultValue = ""; // From nullable
+            dataTable.Columns["OofMailboxName"].DefaultValue = ""; // From nullable
+            dataTable.Columns["SendResponses"].DefaultValue = false; // From nullable
+            dataTable.Columns["AutoDelete"].DefaultValue = false; // From nullable
+            dataTable.Columns["RefreshSettings"].DefaultValue = false; // From nullable
             dataTable.Columns["LicenseKey"].DefaultValue = ((object)("")); // From nullable
-            dataTable.Columns["ProxyHost"].DefaultValue = ((object)("")); // From nullable
-            dataTable.Columns["ProxyPort"].DefaultValue = ((object)(0)); // From nullable
-            dataTable.Columns["ProxyAuth"].DefaultValue = ((object)(false)); // From nullable
-            dataTable.Columns["ProxyUserID"].DefaultValue = ((object)("")); // From nullable
-            dataTable.Columns["ProxyPassword"].DefaultValue = ((object)("")); // From nullable
-            dataTable.Columns["Version"].DefaultValue = ((object)("")); // From nullable
-            dataTable.Columns["LastUpdate"].DefaultValue = ((object)("")); // From nullable
+            dataTable.Columns["ProxyHost"].DefaultValue = ""; // From nullable
+            dataTable.Columns["ProxyPort"].DefaultValue = 0; // From nullable
+            dataTable.Columns["ProxyAuth"].DefaultValue = false; // From nullable
+            dataTable.Columns["ProxyUserID"].DefaultValue = ""; // From nullable
+            dataTable.Columns["ProxyPassword"].DefaultValue = ""; // From nullable
+            dataTable.Columns["Version"].DefaultValue = ""; // From nullable
+            dataTable.Columns["LastUpdate"].DefaultValue = ""; // From nullable
         }
         
         #endregion

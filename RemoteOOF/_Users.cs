@@ -598,7 +598,7 @@ namespace RemoteOOF
 			// parameter is bound but unused here.
 			CreateParameters(cmd);
 
-			return (IDbCommand)cmd;
+			return cmd;
 		}	
 	
 		//=================================================================
@@ -621,7 +621,7 @@ namespace RemoteOOF
 			// was loaded, even when it was changed in memory since.
 			CreateParameters(cmd);
 
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 		
 		//=================================================================
@@ -640,8 +640,8 @@ namespace RemoteOOF
 			// Delete binds only @UserID. The data adapter reads a deleted row's Original version
 			// whatever SourceVersion says, so the key as it was loaded picks the row.
 			int idx = cmd.Parameters.Add(_Users.Parameters.UserID);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = @"UserID";
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = @"UserID";
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 
 			return cmd;
 		}
@@ -658,20 +658,20 @@ namespace RemoteOOF
 			int idx;
 			
 			idx = cmd.Parameters.Add(_Users.Parameters.UserID);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = @"UserID";
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Original;
+			cmd.Parameters[idx].SourceColumn = @"UserID";
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Original;
 			
 			idx = cmd.Parameters.Add(_Users.Parameters.DelegateID);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = @"DelegateID";
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = @"DelegateID";
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 			
 			idx = cmd.Parameters.Add(_Users.Parameters.Name);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = @"Name";
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = @"Name";
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 			
 			idx = cmd.Parameters.Add(_Users.Parameters.EmailType);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = @"EmailType";
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = @"EmailType";
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 			
 
 			return cmd;
